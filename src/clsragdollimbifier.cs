@@ -1,7 +1,5 @@
 using UnityEngine;
 
-
-
 public class clsragdollimbifier : MonoBehaviour
 {
 	/// <summary>
@@ -9,10 +7,7 @@ public class clsragdollimbifier : MonoBehaviour
 	/// </summary>
 	public clsurgent vargamurgentities = null;
 
-
-	public
-
-		clsragdollimbifier()
+	public clsragdollimbifier()
 	{
 	}
 }
